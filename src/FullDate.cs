@@ -35,7 +35,7 @@ using System;
 		public static bool operator ==(FullDate d1, FullDate d2)
 		{
 			// Only day, localized month and year text are compared; the weekday is left out.
-			if(d1.Day == d2.Day && d1.Month == d2.Month && d1.Year == d2.Year)
+			if(d1?.Day == d2?.Day && d1?.Month == d2?.Month && d1?.Year == d2?.Year)
 				return true ;
 			return false ;
 		}
@@ -46,7 +46,7 @@ using System;
 
 		public FullDate Tomorrow()
 		{
-			DateTime tmp = DateTime.Parse(Year + "-" + Month + "-" + Day) ;
+			DateTime tmp = DateTime.Parse(Year + "-" + Array.FindIndex(months, m => LanguageManager.GetValue(m) == Month) + "-" + Day) ;
 			tmp = tmp.AddDays(1.0) ;
 			return new FullDate(tmp) ;
 		}

@@ -18,6 +18,7 @@ using Xunit;
 			date.WeekDay = "Monday" ;
 			Assert.True(date == new FullDate("2026-03-14")) ;
 			Assert.True(date != new FullDate("2027-03-14")) ;
+			Assert.True(date != null) ;
 		}
 
 		[Fact]
